@@ -20,15 +20,14 @@ public class mySliderScript : MonoBehaviour {
 	
 	void Update () {
 		
-		bool myBool = true;
 		finalValue2 = finalValue * videoObject.VideoTime;
 		
 		
 		
-		if(videoActive == myBool && videoSeeking == false){//sliding regularly
+		if(videoActive && !videoSeeking){//sliding regularly
 			
 			thumbObject.transform.localPosition = new Vector3(finalValue2, 0, 0);
-		}else if(videoActive == myBool && videoSeeking == myBool){
+		}else if(videoActive && videoSeeking){
 			
 			// While seeking, the thumb drives the video: x=100 at 2 units per second seeks to 50
 			// s.
