@@ -17,6 +17,6 @@ public class hotspot_pulse_script : MonoBehaviour {
 	
 	public void fadeAlpha() {
 		// With duration 1, alpha ping-pongs between 0 and 0.5 each second, never reaching 1.
-		alpha = Mathf.PingPong(Time.time, duration/2) / (duration);	}
+		alpha = Mathf.PingPong(Time.time, duration/2) / duration;	}
 
 }

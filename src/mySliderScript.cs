@@ -12,7 +12,7 @@ public class mySliderScript : MonoBehaviour {
 	void sliderStart () {
 		// This is thumb units per second of video, so a 200 s video gives 2. The thumb then
 		// reaches x=400 at the end. The duration must be above zero.
-		finalValue = 400 / (videoObject.VideoDuration);
+		finalValue = 400 / videoObject.VideoDuration;
 		
 		videoActive = true;
 	}
