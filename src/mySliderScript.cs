@@ -29,8 +29,7 @@ public class mySliderScript : MonoBehaviour {
 			thumbObject.transform.localPosition = new Vector3(finalValue2, 0, 0);
 		}else if(videoActive && videoSeeking){
 			
-			// While seeking, the thumb drives the video: x=100 at 2 units per second seeks to 50
-			// s.
+			// While seeking, the thumb drives the video: x=100 at 2 units per second seeks to 50 s.
 			videoObject.VideoTime = thumbObject.transform.localPosition.x/finalValue;
 			
 		}
